@@ -25,6 +25,7 @@ namespace CAT_2006_BetaMDB
         {
             
             idiomaTableAdapter.FillByIdioma(CAT2006DataSet.idioma, cmd.idioma.ToString());
+            NavegacionDatos();
             rellenoRdlc();
             reportViewer1.LocalReport.ReportPath = Application.StartupPath + "\\InformeMapaEscrutinio.rdlc";
             // Needed so the report may load the "file:" image path written in by rellenoRdlc.
