@@ -10,10 +10,15 @@ namespace CAT_2006_BetaMDB
     {
         private comandos cmd;
         private UserIntro intro;
+        // Una sola home para toda la vida del programa: su constructor se suscribe a los eventos
+        // de comandos y nunca los deja.
+        private UserHome home;
 
         public FormPrincipal()
         {
             this.ClientSize = new System.Drawing.Size(1024, 768);
+            // Crece con la pantalla que muestra, que Mono escala según sus fuentes.
+            this.AutoSize = true;
             this.Text = "CAT 2006";
             this.StartPosition = FormStartPosition.CenterScreen;
 
@@ -33,10 +38,20 @@ namespace CAT_2006_BetaMDB
         void cmd_abrirHome(bool abrirHome)
         {
             intro.Dispose();
+            if (home == null)
+            {
+                home = new UserHome(cmd);
+                home.Parent = this;
+            }
+            home.Show();
         }
 
         void cmd_AbrirPrincial(bool abrirPrincipal)
         {
+            if (home != null)
+            {
+                home.Hide();
+            }
             MostrarIntro();
         }
     }

@@ -205,6 +205,7 @@ namespace CAT_2006_BetaMDB
 				r  = System.Convert.ToInt32(cAT2006DataSet.LOGO_PARTIDOS.Rows[0]["R"]);
 				g  = System.Convert.ToInt32(cAT2006DataSet.LOGO_PARTIDOS.Rows[0]["G"]);
 				b  = System.Convert.ToInt32(cAT2006DataSet.LOGO_PARTIDOS.Rows[0]["B"]);
+				panelBarra.BackColor = Color.FromArgb(r, g, b);
 				labelPartido.Text=nombre_partido;
 
 				char comaSep=new char();
@@ -249,7 +250,7 @@ namespace CAT_2006_BetaMDB
 				#region Asigna logo
 				// The logo is read from a "logos" folder beside the executable, named by the party
 				// code plus ".png".
-				Bitmap aux = new Bitmap(Application.StartupPath +  "\\logos\\" + COD_PARTIDO + ".png");
+				Bitmap aux = new Bitmap(System.IO.Path.Combine(Application.StartupPath, "logos", COD_PARTIDO + ".png"));
 				pictureBoxLogo.Image=aux;
 
 				#endregion Asigna logo
