@@ -359,7 +359,6 @@ namespace CAT_2006_BetaMDB
             this.numericUpDownIncremento.Name = "numericUpDownIncremento";
             this.numericUpDownIncremento.Size = new System.Drawing.Size(80, 20);
             this.numericUpDownIncremento.TabIndex = 136;
-            this.numericUpDownIncremento.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numericUpDownIncremento.Value = new decimal(new int[] {
             1,
             0,
@@ -384,7 +383,6 @@ namespace CAT_2006_BetaMDB
             this.numericUpDownExclusion.Name = "numericUpDownExclusion";
             this.numericUpDownExclusion.Size = new System.Drawing.Size(80, 20);
             this.numericUpDownExclusion.TabIndex = 138;
-            this.numericUpDownExclusion.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numericUpDownExclusion.Value = new decimal(new int[] {
             3,
             0,

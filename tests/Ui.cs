@@ -2,6 +2,9 @@ using System;
 using System.Reflection;
 using System.Windows.Forms;
 
+// Las pantallas comparten la base de datos y la carpeta del programa: una prueba a la vez.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace CAT_2006_BetaMDB.Tests
 {
     /// <summary>Acceso a los controles y campos privados de las pantallas, como los usa una persona.</summary>
