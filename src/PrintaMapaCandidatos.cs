@@ -82,7 +82,7 @@ namespace CAT_2006_BetaMDB
 				case "TOTAL-VEGUERIA":
 					break;
 				case "TOTAL-COMARCA":
-					CandidaturasTableAdapter.FillByTotalPartido_en_Comarca(CAT2006DataSet.Candidaturas, cmd.COD_PARTIDO,cmd.COD_COMARCA);
+					CandidaturasTableAdapter.FillByTotalPartido__Cat_porComarcas(CAT2006DataSet.Candidaturas, cmd.COD_PARTIDO);
 					break;
 				case "PROVINCIA":
 					CandidaturasTableAdapter.FillByTotalPartido_en_Provincia(CAT2006DataSet.Candidaturas, cmd.COD_PARTIDO,cmd.COD_PROVINCIA);

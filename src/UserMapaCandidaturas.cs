@@ -239,10 +239,8 @@ namespace CAT_2006_BetaMDB
                     PintoPoligonosImagen();
                     labelNavegacion.Text = cmd.NIVEL;
                     break;
-                // TOTAL-COMARCA filters Candidaturas by cmd.COD_COMARCA. On the first entry this
-                // may still hold the value from an earlier selection.
                 case "TOTAL-COMARCA":
-                    this.candidaturasTableAdapter.FillByTotalPartido_en_Comarca(this.cAT2006DataSet.Candidaturas, cmd.COD_PARTIDO, cmd.COD_COMARCA);
+                    this.candidaturasTableAdapter.FillByTotalPartido__Cat_porComarcas(this.cAT2006DataSet.Candidaturas, cmd.COD_PARTIDO);
                     this.dATOSTableAdapter.FillBy_MapaPartidoTotalCatalunyaCom(this.cAT2006DataSet.DATOS, cmd.COD_PARTIDO);
                     tempDatos = cAT2006DataSet.DATOS.DefaultView.ToTable();
                     creoColores();
@@ -395,7 +393,7 @@ namespace CAT_2006_BetaMDB
         /// </summary>
         private void pintoLogoPartido(string COD_PARTIDO)
         {
-            Bitmap _cambio = new Bitmap(Application.StartupPath + "\\logos\\" + cmd.COD_PARTIDO + ".png");
+            Bitmap _cambio = new Bitmap(System.IO.Path.Combine(Application.StartupPath, "logos", cmd.COD_PARTIDO + ".png"));
             pictureBoxLogo.Image = _cambio;
         }
 
@@ -637,7 +635,7 @@ namespace CAT_2006_BetaMDB
         /// </summary>
         private void button3_Click(object sender, EventArgs e)
         {
-            imagenMapa.Save(Application.StartupPath + "\\mapaCandidatos.jpg");
+            imagenMapa.Save(System.IO.Path.Combine(Application.StartupPath, "mapaCandidatos.jpg"));
             PrintaMapaCandidatos _print = new PrintaMapaCandidatos(cmd);
             _print.Show();
         }

@@ -684,7 +684,7 @@ namespace CAT_2006_BetaMDB
                         usPart.panelColor.BackColor = col;
                         usPart.label1.Text = pintoMapa.tempTable.Rows[i]["SIGLAS"].ToString();
                         // The logo is read from "logos\<COD_PARTIDO>.png" next to the executable.
-                        string direccion = camino + "\\" + pintoMapa.tempTable.Rows[i]["COD_PARTIDO"].ToString() + ".png";
+                        string direccion = System.IO.Path.Combine(Application.StartupPath, "logos", pintoMapa.tempTable.Rows[i]["COD_PARTIDO"].ToString() + ".png");
                         System.Drawing.Bitmap fichero2 = new Bitmap(direccion);
                         usPart.pictureBoxLogo.Image = fichero2;
                         ++contador;
@@ -932,7 +932,7 @@ namespace CAT_2006_BetaMDB
 
         /// <summary>
         /// The capture copies an 850 x 460 area of the screen, starting 110 px right and 200 px
-        /// down from the active form's top-left corner. Moving or resizing the control changes what
+        /// down from this map's form's top-left corner. Moving or resizing the control changes what
         /// is captured.
         /// </summary>
         private void buttonPrint_Click(object sender, EventArgs e)
@@ -940,11 +940,11 @@ namespace CAT_2006_BetaMDB
             Bitmap myBitmap = new Bitmap(850, 460);
 
             Graphics g = Graphics.FromImage(myBitmap);
-            Form frmActual = Form.ActiveForm;
-            // Form.ActiveForm is dereferenced directly, so this relies on the application's window
-            // having focus when the button is clicked.
-            Control ctrlActual = Form.ActiveForm.ActiveControl;
-            Rectangle screenRectangle = Form.ActiveForm.RectangleToScreen(
+            // The form holding this map, not Form.ActiveForm, which X11 without a window manager
+            // (Xvfb) leaves null.
+            Form frmActual = this.FindForm();
+            Control ctrlActual = frmActual.ActiveControl;
+            Rectangle screenRectangle = frmActual.RectangleToScreen(
                             new Rectangle(ctrlActual.Location, ctrlActual.Size));
 
             Point pp = new Point(frmActual.Location.X + 110, frmActual.Location.Y + 200);
@@ -958,7 +958,7 @@ namespace CAT_2006_BetaMDB
 
             // The PNG is written next to the executable, replacing any previous capture, before
             // the print form is created.
-            myBitmap.Save(Application.StartupPath + "\\mapaEscrutinio.png", System.Drawing.Imaging.ImageFormat.Png);
+            myBitmap.Save(System.IO.Path.Combine(Application.StartupPath, "mapaEscrutinio.png"), System.Drawing.Imaging.ImageFormat.Png);
 
             PrintMapaEscrutinio val = new PrintMapaEscrutinio(cmd);
             val.Show();

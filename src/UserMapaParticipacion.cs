@@ -1037,7 +1037,7 @@ namespace CAT_2006_BetaMDB
         {
             // The map is saved as a PNG in the startup folder before the print view opens.
             // imageMapa is set only by PintoPoligonosImagen.
-            string mapaParti = System.Windows.Forms.Application.StartupPath + "\\mapaParticipacion.png";
+            string mapaParti = System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "mapaParticipacion.png");
             imageMapa.Save(mapaParti, System.Drawing.Imaging.ImageFormat.Png);
             PrintMapParticipacion pv = new PrintMapParticipacion(cmd);
             pv.Show();

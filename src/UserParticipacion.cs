@@ -357,9 +357,10 @@ namespace CAT_2006_BetaMDB
             // stripped. The comma is removed, not turned into a decimal point, so the value sent
             // to the map is the percentage times 100 at this formatting.
             cmd.PartValorMax = Convert.ToInt32(valor);
-            // The map is not offered at town levels. PartValorMax is updated even when the option
+            // The map is not offered at town levels, nor at vegueria levels, which the participation
+            // map does not draw. PartValorMax is updated even when the option
             // is refused.
-            if ((cmd.NIVEL == "MUNICIPIO" || cmd.NIVEL == "MUN-VEGUERIA" || cmd.NIVEL == "MUN-COMARCA"))
+            if ((cmd.NIVEL == "MUNICIPIO" || cmd.NIVEL == "MUN-VEGUERIA" || cmd.NIVEL == "MUN-COMARCA" || cmd.NIVEL == "VEGUERIA" || cmd.NIVEL == "TOTAL-VEGUERIA"))
             {
                 MessageBox.Show("Opció no disponible", "CATALUNYA 2006");
             }
