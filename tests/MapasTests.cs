@@ -1,0 +1,191 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.Drawing.Drawing2D;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace CAT_2006_BetaMDB.Tests
+{
+    public class MapasTests
+    {
+        /// <summary>Colores de LOGO_PARTIDOS de los ganadores de la base de ejemplo.</summary>
+        static readonly Dictionary<string, Color> ColorPartido = new Dictionary<string, Color>
+        {
+            { "001", Color.FromArgb(16, 52, 128) },
+            { "002", Color.FromArgb(218, 37, 29) },
+        };
+
+        /// <summary>
+        /// Cada mapa, a nivel de comunidad y en un nivel inferior, pinta un polígono por fila de
+        /// ámbito, relleno con su color: el del ganador en el de escrutinio, la banda frente a la
+        /// media en los de participación y candidaturas. Se espera "Codigo=ganador" o "Codigo=banda".
+        /// </summary>
+        [Theory]
+        [InlineData(typeof(UserMapaParticipacion), "COMUNIDAD", "", "", false, "", "08=3 17=2 25=2 43=2")]
+        [InlineData(typeof(UserMapaParticipacion), "COMARCA", "", "13", false, "", "019=3 101=1")]
+        [InlineData(typeof(UserMapaEscrutinio), "COMUNIDAD", "", "", false, "", "08=002 17=001 25=001 43=001")]
+        [InlineData(typeof(UserMapaEscrutinio), "PROVINCIA", "08", "", false, "", "019=001 101=002 187=002 305=001 113=001 102=001")]
+        [InlineData(typeof(UserMapaCandidaturas), "COMUNIDAD", "", "", false, "", "08=2 17=3 25=4 43=3")]
+        // Las comarcas de toda la comunidad para un partido, con la comarca de una visita anterior
+        // aún en cmd: las bandas se miden contra el porcentaje del partido en la comunidad (28,80 %).
+        [InlineData(typeof(UserMapaCandidaturas), "TOTAL-COMARCA", "", "13", true, "001", "02=3 03=4 06=4 07=4 08=3 09=4 13=2 20=4 33=3 35=4 36=3 40=2")]
+        public void ElMapaPintaCadaAmbitoConSuColor(Type mapa, string nivel, string provincia, string comarca,
+            bool interno, string partido, string esperado)
+        {
+            comandos cmd = Comandos(nivel, provincia, comarca, interno, partido);
+            Dictionary<string, string> valores = esperado.Split(' ').ToDictionary(p => p.Split('=')[0], p => p.Split('=')[1]);
+
+            using (new LogosEnCarpetaDelPrograma())
+            using (Form form = Abrir(mapa, cmd))
+            {
+                UserControl control = (UserControl)form.Controls[0];
+                DataTable poligonos = Ui.Campo<CreacionMapa>(control, "pintoMapa").tempTable;
+                Bitmap imagen = (Bitmap)Ui.Buscar<PictureBox>(control, "pictureBoxMapa").Image;
+
+                Assert.Equal(Filas.Ordenados(valores.Keys.ToArray()), Filas.Ordenados(Filas.De(poligonos, "Codigo")));
+                foreach (DataRow fila in poligonos.Rows)
+                {
+                    string codigo = fila["Codigo"].ToString();
+                    Color color = mapa == typeof(UserMapaEscrutinio)
+                        ? ColorPartido[valores[codigo]]
+                        : (Color)cmd.colorParticipacion[int.Parse(valores[codigo])];
+                    Point dentro = PuntoInterior(fila["X"].ToString(), fila["Y"].ToString());
+                    Assert.True(color.ToArgb() == imagen.GetPixel(dentro.X, dentro.Y).ToArgb(),
+                        codigo + " en " + dentro + ": " + imagen.GetPixel(dentro.X, dentro.Y) + " en vez de " + color);
+                }
+            }
+        }
+
+        /// <summary>
+        /// BuscoPoligono, sobre la tabla de polígonos de un mapa, da la fila del ámbito bajo un punto
+        /// de su polígono, y ninguna para un punto fuera de todos (también uno que cae en los
+        /// rectángulos de Barcelona y Girona pero en ninguno de los dos polígonos).
+        /// </summary>
+        [Fact]
+        public void BuscoPoligonoDaElAmbitoBajoElPunto()
+        {
+            using (Form form = Abrir(typeof(UserMapaEscrutinio), Comandos("COMUNIDAD", "", "", false, "")))
+            {
+                BuscoCoordenadas busco = new BuscoCoordenadas(Ui.Campo<CreacionMapa>(form.Controls[0], "pintoMapa").tempTable);
+
+                Assert.Equal("17", busco.BuscoPoligono(new Point(400, 100))["Codigo"]);
+                Assert.Equal("08", busco.BuscoPoligono(new Point(250, 200))["Codigo"]);
+                Assert.Null(busco.BuscoPoligono(new Point(410, 40)));
+                Assert.Null(busco.BuscoPoligono(new Point(500, 500)));
+            }
+        }
+
+        /// <summary>
+        /// En el mapa de Cataluña, un clic en Girona la selecciona y un doble clic baja a la
+        /// provincia: los mapas de escrutinio y candidaturas se repintan con sus municipios, el de
+        /// participación pide a la home que lo abra de nuevo en ese nivel.
+        /// </summary>
+        [Theory]
+        [InlineData(typeof(UserMapaParticipacion))]
+        [InlineData(typeof(UserMapaEscrutinio))]
+        [InlineData(typeof(UserMapaCandidaturas))]
+        public void ElDobleClicBajaUnNivel(Type mapa)
+        {
+            comandos cmd = Comandos("COMUNIDAD", "", "", false, "");
+            bool reabierto = false;
+            cmd.AbrirMapaParti += abrir => reabierto = abrir;
+
+            using (new LogosEnCarpetaDelPrograma())
+            using (Form form = Abrir(mapa, cmd))
+            {
+                UserControl control = (UserControl)form.Controls[0];
+                PictureBox imagen = Ui.Buscar<PictureBox>(control, "pictureBoxMapa");
+
+                Raton(imagen, "OnMouseClick", 400, 100);
+                Assert.Equal(">>Girona", Ui.Buscar<Label>(control, "labelSeleccion").Text);
+                Raton(imagen, "OnMouseDoubleClick", 400, 100);
+
+                Assert.Equal("PROVINCIA", cmd.NIVEL);
+                Assert.Equal("17", cmd.COD_PROVINCIA);
+                if (mapa == typeof(UserMapaParticipacion))
+                {
+                    Assert.True(reabierto);
+                }
+                else
+                {
+                    DataTable poligonos = Ui.Campo<CreacionMapa>(control, "pintoMapa").tempTable;
+                    Assert.Equal(new[] { "066", "079" }, Filas.Ordenados(Filas.De(poligonos, "Codigo")));
+                }
+            }
+        }
+
+        static comandos Comandos(string nivel, string provincia, string comarca, bool interno, string partido)
+        {
+            comandos cmd = new comandos();
+            cmd.NIVEL = nivel;
+            cmd.COD_PROVINCIA = provincia;
+            cmd.COD_COMARCA = comarca;
+            cmd.ESCRUTINIO_INTERNO = interno;
+            cmd.COD_PARTIDO = partido;
+            return cmd;
+        }
+
+        /// <summary>El mapa en un formulario mostrado, como lo pone la home en su pestaña.</summary>
+        static Form Abrir(Type mapa, comandos cmd)
+        {
+            Form form = new Form();
+            ((Control)Activator.CreateInstance(mapa, cmd)).Parent = form;
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        static void Raton(Control c, string evento, int x, int y)
+        {
+            typeof(Control).GetMethod(evento, BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(c, new object[] { new MouseEventArgs(MouseButtons.Left, evento == "OnMouseDoubleClick" ? 2 : 1, x, y, 0) });
+        }
+
+        /// <summary>Un punto del polígono a 3 px de su borde, donde el relleno no se mezcla con la línea.</summary>
+        static Point PuntoInterior(string xx, string yy)
+        {
+            int[] x = xx.Split(',').Select(int.Parse).ToArray();
+            int[] y = yy.Split(',').Select(int.Parse).ToArray();
+            using (GraphicsPath poligono = new GraphicsPath())
+            {
+                poligono.AddPolygon(x.Select((v, i) => new Point(v, y[i])).ToArray());
+                for (int py = y.Min(); py <= y.Max(); py++)
+                    for (int px = x.Min(); px <= x.Max(); px++)
+                        if (new[] { 0, 3, -3 }.All(d => poligono.IsVisible(px + d, py) && poligono.IsVisible(px, py + d)))
+                            return new Point(px, py);
+            }
+            throw new ArgumentException("sin interior: " + xx);
+        }
+
+        /// <summary>
+        /// Los mapas leen los logos de logos/ junto al programa (Application.StartupPath), que en
+        /// las pruebas es la carpeta del host de pruebas: se ponen allí mientras dura la prueba.
+        /// </summary>
+        sealed class LogosEnCarpetaDelPrograma : IDisposable
+        {
+            readonly string destino = Path.Combine(Application.StartupPath, "logos");
+            readonly bool creada;
+
+            public LogosEnCarpetaDelPrograma()
+            {
+                if (Directory.Exists(destino)) return;
+                Directory.CreateDirectory(destino);
+                creada = true;
+                foreach (string logo in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "logos")))
+                {
+                    File.Copy(logo, Path.Combine(destino, Path.GetFileName(logo)));
+                }
+            }
+
+            public void Dispose()
+            {
+                if (creada) Directory.Delete(destino, true);
+            }
+        }
+    }
+}
