@@ -11,7 +11,7 @@ using Xunit;
 namespace CAT_2006_BetaMDB.Tests
 {
     /// <summary>
-    /// La home (issue 8): el paso desde la intro, sus pestañas, la vista de candidaturas, la
+    /// La home: el paso desde la intro, sus pestañas, la vista de candidaturas, la
     /// simulación de escaños y la ayuda, sobre la base de ejemplo (escaños reales de la comunidad:
     /// CiU 44, PSC 40, ERC 17, PP 16, ICV-EUiA 14, C's 4).
     /// </summary>
