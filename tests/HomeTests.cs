@@ -43,7 +43,7 @@ namespace CAT_2006_BetaMDB.Tests
         [Fact]
         public void CadaPestanaConstruyeSuVistaYElMapaDeCandidaturasLaSustituye()
         {
-            using (new LogosEnCarpetaDelPrograma())
+            using (new Ui.LogosEnCarpetaDelPrograma())
             using (FormPrincipal form = new FormPrincipal())
             {
                 UserHome home = AbrirHome(form, "pictureBox2");
@@ -288,37 +288,6 @@ namespace CAT_2006_BetaMDB.Tests
             DataGridViewRow fila = grid.Rows.Cast<DataGridViewRow>().Single(f => Codigo(f) == partido);
             string texto = Convert.ToString(fila.Cells[columna].Value).Replace("%", "").Trim().Replace(',', '.');
             return double.Parse(texto, CultureInfo.InvariantCulture);
-        }
-
-        /// <summary>
-        /// Los mapas leen los logos de Application.StartupPath/logos; bajo el host de pruebas esa
-        /// carpeta es la del host, así que los logos que se entregan con el programa se ponen allí
-        /// mientras dura la prueba y después se quitan los que se pusieron.
-        /// </summary>
-        sealed class LogosEnCarpetaDelPrograma : IDisposable
-        {
-            readonly List<string> puestos = new List<string>();
-            readonly string carpeta = Path.Combine(Application.StartupPath, "logos");
-            readonly bool carpetaNueva;
-
-            public LogosEnCarpetaDelPrograma()
-            {
-                carpetaNueva = !Directory.Exists(carpeta);
-                Directory.CreateDirectory(carpeta);
-                foreach (string logo in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "logos")))
-                {
-                    string destino = Path.Combine(carpeta, Path.GetFileName(logo));
-                    if (File.Exists(destino)) continue;
-                    File.Copy(logo, destino);
-                    puestos.Add(destino);
-                }
-            }
-
-            public void Dispose()
-            {
-                foreach (string logo in puestos) File.Delete(logo);
-                if (carpetaNueva && Directory.GetFileSystemEntries(carpeta).Length == 0) Directory.Delete(carpeta);
-            }
         }
 
         static void Invocar(Control control, string metodo)

@@ -13,13 +13,6 @@ namespace CAT_2006_BetaMDB.Tests
 {
     public class MapasTests
     {
-        /// <summary>Colores de LOGO_PARTIDOS de los ganadores de la base de ejemplo.</summary>
-        static readonly Dictionary<string, Color> ColorPartido = new Dictionary<string, Color>
-        {
-            { "001", Color.FromArgb(16, 52, 128) },
-            { "002", Color.FromArgb(218, 37, 29) },
-        };
-
         /// <summary>
         /// Cada mapa, a nivel de comunidad y en un nivel inferior, pinta un polígono por fila de
         /// ámbito, relleno con su color: el del ganador en el de escrutinio, la banda frente a la
@@ -40,8 +33,8 @@ namespace CAT_2006_BetaMDB.Tests
             comandos cmd = Comandos(nivel, provincia, comarca, interno, partido);
             Dictionary<string, string> valores = esperado.Split(' ').ToDictionary(p => p.Split('=')[0], p => p.Split('=')[1]);
 
-            using (new LogosEnCarpetaDelPrograma())
-            using (Form form = Abrir(mapa, cmd))
+            using (new Ui.LogosEnCarpetaDelPrograma())
+            using (Form form = Ui.Alojar((Control)Activator.CreateInstance(mapa, cmd)))
             {
                 UserControl control = (UserControl)form.Controls[0];
                 DataTable poligonos = Ui.Campo<CreacionMapa>(control, "pintoMapa").tempTable;
@@ -52,7 +45,7 @@ namespace CAT_2006_BetaMDB.Tests
                 {
                     string codigo = fila["Codigo"].ToString();
                     Color color = mapa == typeof(UserMapaEscrutinio)
-                        ? ColorPartido[valores[codigo]]
+                        ? Ui.Colores[valores[codigo]]
                         : (Color)cmd.colorParticipacion[int.Parse(valores[codigo])];
                     Point dentro = PuntoInterior(fila["X"].ToString(), fila["Y"].ToString());
                     Assert.True(color.ToArgb() == imagen.GetPixel(dentro.X, dentro.Y).ToArgb(),
@@ -69,7 +62,7 @@ namespace CAT_2006_BetaMDB.Tests
         [Fact]
         public void BuscoPoligonoDaElAmbitoBajoElPunto()
         {
-            using (Form form = Abrir(typeof(UserMapaEscrutinio), Comandos("COMUNIDAD", "", "", false, "")))
+            using (Form form = Ui.Alojar(new UserMapaEscrutinio(Comandos("COMUNIDAD", "", "", false, ""))))
             {
                 BuscoCoordenadas busco = new BuscoCoordenadas(Ui.Campo<CreacionMapa>(form.Controls[0], "pintoMapa").tempTable);
 
@@ -95,8 +88,8 @@ namespace CAT_2006_BetaMDB.Tests
             bool reabierto = false;
             cmd.AbrirMapaParti += abrir => reabierto = abrir;
 
-            using (new LogosEnCarpetaDelPrograma())
-            using (Form form = Abrir(mapa, cmd))
+            using (new Ui.LogosEnCarpetaDelPrograma())
+            using (Form form = Ui.Alojar((Control)Activator.CreateInstance(mapa, cmd)))
             {
                 UserControl control = (UserControl)form.Controls[0];
                 PictureBox imagen = Ui.Buscar<PictureBox>(control, "pictureBoxMapa");
@@ -130,16 +123,6 @@ namespace CAT_2006_BetaMDB.Tests
             return cmd;
         }
 
-        /// <summary>El mapa en un formulario mostrado, como lo pone la home en su pestaña.</summary>
-        static Form Abrir(Type mapa, comandos cmd)
-        {
-            Form form = new Form();
-            ((Control)Activator.CreateInstance(mapa, cmd)).Parent = form;
-            form.Show();
-            Application.DoEvents();
-            return form;
-        }
-
         static void Raton(Control c, string evento, int x, int y)
         {
             typeof(Control).GetMethod(evento, BindingFlags.Instance | BindingFlags.NonPublic)
@@ -160,32 +143,6 @@ namespace CAT_2006_BetaMDB.Tests
                             return new Point(px, py);
             }
             throw new ArgumentException("sin interior: " + xx);
-        }
-
-        /// <summary>
-        /// Los mapas leen los logos de logos/ junto al programa (Application.StartupPath), que en
-        /// las pruebas es la carpeta del host de pruebas: se ponen allí mientras dura la prueba.
-        /// </summary>
-        sealed class LogosEnCarpetaDelPrograma : IDisposable
-        {
-            readonly string destino = Path.Combine(Application.StartupPath, "logos");
-            readonly bool creada;
-
-            public LogosEnCarpetaDelPrograma()
-            {
-                if (Directory.Exists(destino)) return;
-                Directory.CreateDirectory(destino);
-                creada = true;
-                foreach (string logo in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "logos")))
-                {
-                    File.Copy(logo, Path.Combine(destino, Path.GetFileName(logo)));
-                }
-            }
-
-            public void Dispose()
-            {
-                if (creada) Directory.Delete(destino, true);
-            }
         }
     }
 }

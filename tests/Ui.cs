@@ -1,4 +1,7 @@
 using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 
@@ -32,6 +35,59 @@ namespace CAT_2006_BetaMDB.Tests
         public static void Click(Control c)
         {
             typeof(Control).GetMethod("OnClick", Privado).Invoke(c, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>Un formulario mostrado que aloja la vista, como la home la pone en su pestaña.</summary>
+        public static Form Alojar(Control vista)
+        {
+            Form f = new Form();
+            f.ClientSize = new Size(1024, 768);
+            f.Controls.Add(vista);
+            f.Show();
+            Application.DoEvents();
+            return f;
+        }
+
+        /// <summary>Color de cada partido en LOGO_PARTIDOS de la base de ejemplo.</summary>
+        public static readonly Dictionary<string, Color> Colores = new Dictionary<string, Color>
+        {
+            { "001", Color.FromArgb(16, 52, 128) },
+            { "002", Color.FromArgb(218, 37, 29) },
+            { "003", Color.FromArgb(255, 176, 0) },
+            { "004", Color.FromArgb(0, 156, 222) },
+            { "005", Color.FromArgb(76, 158, 58) },
+            { "006", Color.FromArgb(238, 118, 35) },
+        };
+
+        /// <summary>
+        /// Los mapas leen los logos de Application.StartupPath/logos; bajo el host de pruebas esa
+        /// carpeta es la del host, así que los logos que se entregan con el programa se ponen allí
+        /// mientras dura la prueba y después se quitan los que se pusieron.
+        /// </summary>
+        public sealed class LogosEnCarpetaDelPrograma : IDisposable
+        {
+            readonly List<string> puestos = new List<string>();
+            readonly string carpeta = Path.Combine(Application.StartupPath, "logos");
+            readonly bool carpetaNueva;
+
+            public LogosEnCarpetaDelPrograma()
+            {
+                carpetaNueva = !Directory.Exists(carpeta);
+                Directory.CreateDirectory(carpeta);
+                foreach (string logo in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "logos")))
+                {
+                    string destino = Path.Combine(carpeta, Path.GetFileName(logo));
+                    if (File.Exists(destino)) continue;
+                    File.Copy(logo, destino);
+                    puestos.Add(destino);
+                }
+            }
+
+            public void Dispose()
+            {
+                foreach (string logo in puestos) File.Delete(logo);
+                if (carpetaNueva && Directory.GetFileSystemEntries(carpeta).Length == 0) Directory.Delete(carpeta);
+            }
         }
     }
 }

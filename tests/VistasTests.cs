@@ -13,17 +13,6 @@ namespace CAT_2006_BetaMDB.Tests
 {
     public class VistasTests
     {
-        /// <summary>Color de cada partido en LOGO_PARTIDOS de la base de ejemplo.</summary>
-        static readonly Dictionary<string, Color> Colores = new Dictionary<string, Color>
-        {
-            { "001", Color.FromArgb(16, 52, 128) },
-            { "002", Color.FromArgb(218, 37, 29) },
-            { "003", Color.FromArgb(255, 176, 0) },
-            { "004", Color.FromArgb(0, 156, 222) },
-            { "005", Color.FromArgb(76, 158, 58) },
-            { "006", Color.FromArgb(238, 118, 35) },
-        };
-
         /// <summary>
         /// La vista de participación abierta en un nivel muestra el nombre, el censo y la
         /// participación del ámbito, y en su tabla los ámbitos de debajo.
@@ -38,7 +27,7 @@ namespace CAT_2006_BetaMDB.Tests
             cmd.NIVEL = nivel;
             cmd.COD_COMARCA = comarca;
             UserParticipacion vista = new UserParticipacion(cmd);
-            using (Alojar(vista))
+            using (Ui.Alojar(vista))
             {
                 Assert.Equal(nombre, Ui.Buscar<Label>(vista, "nOMBRE_AMBITOLabel1").Text);
                 Assert.Equal(censo, Ui.Buscar<TextBox>(vista, "cENSOTextBox").Text);
@@ -62,7 +51,7 @@ namespace CAT_2006_BetaMDB.Tests
             cmd.NIVEL = nivel;
             cmd.COD_PROVINCIA = provincia;
             UserEscrutinio vista = new UserEscrutinio(cmd);
-            using (Alojar(vista))
+            using (Ui.Alojar(vista))
             {
                 Assert.Equal(nombre, Ui.Buscar<Label>(vista, "nOMBRE_AMBITOLabel2").Text);
                 Assert.Equal(censo, Ui.Buscar<TextBox>(vista, "cENSOTextBox").Text);
@@ -100,7 +89,7 @@ namespace CAT_2006_BetaMDB.Tests
             cmd.COD_MUNICIPIO = municipio;
             UserControl vista = (UserControl)Activator.CreateInstance(tipo, cmd);
             string[] nombres = Cifras[tipo];
-            using (Alojar(vista))
+            using (Ui.Alojar(vista))
             {
                 Assert.NotEqual(censo, Ui.Buscar<TextBox>(vista, nombres[1]).Text);
 
@@ -125,7 +114,7 @@ namespace CAT_2006_BetaMDB.Tests
             cmd.COD_PROVINCIA = "43";
             UserControl vista = (UserControl)Activator.CreateInstance(tipo, cmd);
             string[] nombres = Cifras[tipo];
-            using (Alojar(vista))
+            using (Ui.Alojar(vista))
             {
                 using (AlAbrirse<Municipios>(pop =>
                 {
@@ -158,7 +147,7 @@ namespace CAT_2006_BetaMDB.Tests
             List<string> pedidos = new List<string>();
             cmd.AbrirCandidatos += abrir => pedidos.Add(abrir + " " + cmd.COD_PARTIDO + " " + cmd.ESCRUTINIO_INTERNO);
             UserEscrutinio vista = new UserEscrutinio(cmd);
-            using (Alojar(vista))
+            using (Ui.Alojar(vista))
             {
                 DataGridView grid = Ui.Buscar<DataGridView>(vista, "resultadosPartidosDataGridView");
                 DobleClic(grid, grid.Rows.Cast<DataGridViewRow>()
@@ -182,7 +171,7 @@ namespace CAT_2006_BetaMDB.Tests
             cmd.COD_MUNICIPIO = "187";
             UserEscrutinio vista = new UserEscrutinio(cmd);
             List<string> barras = new List<string>();
-            using (Alojar(vista))
+            using (Ui.Alojar(vista))
             {
                 using (AlAbrirse<EscrutinioBarras>(pop =>
                 {
@@ -192,7 +181,7 @@ namespace CAT_2006_BetaMDB.Tests
                         string partido = Ui.Campo<string>(barra, "COD_PARTIDO");
                         Color color = Ui.Campo<Panel>(barra, "panelBarra").BackColor;
                         barras.Add(partido + " " + Ui.Campo<Label>(barra, "labelValor").Text + " "
-                            + (color.ToArgb() == Colores[partido].ToArgb() ? "color" : color.ToString()));
+                            + (color.ToArgb() == Ui.Colores[partido].ToArgb() ? "color" : color.ToString()));
                     }
                     pop.DialogResult = DialogResult.Cancel;
                 }))
@@ -214,7 +203,7 @@ namespace CAT_2006_BetaMDB.Tests
         {
             comandos cmd = new comandos();
             UserEscrutinio vista = new UserEscrutinio(cmd);
-            using (Alojar(vista))
+            using (Ui.Alojar(vista))
             {
                 Ui.Click(Ui.Buscar<Button>(vista, "buttonParlamento"));
                 Application.DoEvents();
@@ -240,7 +229,7 @@ namespace CAT_2006_BetaMDB.Tests
                         acumulado += escanios[i];
                         int x = (int)(cx + radio * Math.Cos(mitad));
                         int y = (int)(cy - radio * Math.Sin(mitad));
-                        Assert.Equal(codigos[i] + " " + Colores[codigos[i]].ToArgb(), codigos[i] + " " + imagen.GetPixel(x, y).ToArgb());
+                        Assert.Equal(codigos[i] + " " + Ui.Colores[codigos[i]].ToArgb(), codigos[i] + " " + imagen.GetPixel(x, y).ToArgb());
                     }
                 }
             }
@@ -257,7 +246,7 @@ namespace CAT_2006_BetaMDB.Tests
             cmd.NIVEL = "PROVINCIA";
             cmd.COD_PROVINCIA = "17";
             UserParticipacion vista = new UserParticipacion(cmd);
-            using (Alojar(vista))
+            using (Ui.Alojar(vista))
             {
                 Ui.Click(Ui.Buscar<Button>(vista, "buttonGrafico"));
                 Application.DoEvents();
@@ -328,16 +317,6 @@ namespace CAT_2006_BetaMDB.Tests
                 if ((pixeles[i] >> 24) != 0)
                     tamanio = new Size(Math.Max(tamanio.Width, i % imagen.Width), Math.Max(tamanio.Height, i / imagen.Width));
             return tamanio;
-        }
-
-        static Form Alojar(Control vista)
-        {
-            Form f = new Form();
-            f.ClientSize = new Size(1024, 768);
-            f.Controls.Add(vista);
-            f.Show();
-            Application.DoEvents();
-            return f;
         }
 
         static DataRowView Fila(DataGridViewRow r)
