@@ -648,7 +648,7 @@ namespace CAT_2006_BetaMDB
             // Old party panels are removed and listaPartidos is reset before the loop. Without
             // this, a previous level's parties would suppress or duplicate entries.
             panelPartidos.Controls.Clear();
-            string camino = Application.StartupPath + "\\logos";
+            string camino = System.IO.Path.Combine(Application.StartupPath, "logos");
 
             int count = this.tempDatos.Rows.Count;
             listaPartidos = new ArrayList();
@@ -684,7 +684,7 @@ namespace CAT_2006_BetaMDB
                         usPart.panelColor.BackColor = col;
                         usPart.label1.Text = pintoMapa.tempTable.Rows[i]["SIGLAS"].ToString();
                         // The logo is read from "logos\<COD_PARTIDO>.png" next to the executable.
-                        string direccion = System.IO.Path.Combine(Application.StartupPath, "logos", pintoMapa.tempTable.Rows[i]["COD_PARTIDO"].ToString() + ".png");
+                        string direccion = System.IO.Path.Combine(camino, pintoMapa.tempTable.Rows[i]["COD_PARTIDO"].ToString() + ".png");
                         System.Drawing.Bitmap fichero2 = new Bitmap(direccion);
                         usPart.pictureBoxLogo.Image = fichero2;
                         ++contador;
