@@ -245,11 +245,11 @@ namespace CAT_2006_BetaMDB
                     rectCoord = rectCoord + " ";
                     int tempX = Convert.ToInt32(y);
 
-                    if (x1 < tempX && y1 > tempX)
+                    if (PuntoEnPoligono(I_XCoord, I_YCoord, Convert.ToInt32(x), tempX))
                     {
                         // Result format is name#provincia#vegueria#comarca#municipio, split by
                         // '#'. An empty field still leaves its separator.
-                        tempNombre = nombre + "#" + provincia + "#" + vegueria + "#" + comarca + "#" + municipio;                        
+                        return nombre + "#" + provincia + "#" + vegueria + "#" + comarca + "#" + municipio;
                     }
                                        
                 }
@@ -257,6 +257,26 @@ namespace CAT_2006_BetaMDB
             }
 
             return tempNombre;
+        }
+
+        // Even-odd test; a -1 in X or Y separates rings, and each ring is closed.
+        private static bool PuntoEnPoligono(string[] xs, string[] ys, int px, int py)
+        {
+            bool dentro = false;
+            int inicio = 0;
+            for (int k = 0; k <= xs.Length; k++)
+            {
+                if (k < xs.Length && Convert.ToInt32(xs[k]) != -1 && Convert.ToInt32(ys[k]) != -1) continue;
+                for (int a = inicio, b = k - 1; a < k; b = a++)
+                {
+                    int xa = Convert.ToInt32(xs[a]), ya = Convert.ToInt32(ys[a]);
+                    int xb = Convert.ToInt32(xs[b]), yb = Convert.ToInt32(ys[b]);
+                    if ((ya > py) != (yb > py) && px < (double)(xb - xa) * (py - ya) / (yb - ya) + xa)
+                        dentro = !dentro;
+                }
+                inicio = k + 1;
+            }
+            return dentro;
         }
 
         /// <summary>
@@ -392,7 +412,7 @@ namespace CAT_2006_BetaMDB
                     rectCoord = rectCoord + " ";
                     int tempX = Convert.ToInt32(y);
 
-                    if (x1 < tempX && y1 > tempX)
+                    if (PuntoEnPoligono(I_XCoord, I_YCoord, Convert.ToInt32(x), tempX))
                     {
                         // Unlike busquedaPunto, this leaves the name out, so the result starts
                         // with '#' and the first field after splitting is empty.
