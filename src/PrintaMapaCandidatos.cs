@@ -72,14 +72,15 @@ namespace CAT_2006_BetaMDB
 		
 		private void NavegacionInterna()
 		{
-			// Levels with no matching case, and TOTAL-VEGUERIA and VEGUERIA here, leave
-			// Candidaturas unfilled, so the report has no candidacy rows.
+			// Levels with no matching case leave Candidaturas unfilled, so the report has no
+			// candidacy rows.
 			switch(cmd.NIVEL)
 			{
 				case "COMUNIDAD":
 					CandidaturasTableAdapter.FillByTotalPartido_en_Comunidad(CAT2006DataSet.Candidaturas, cmd.COD_PARTIDO);
 					break;
 				case "TOTAL-VEGUERIA":
+					CandidaturasTableAdapter.FillByTotlaPartido__Cat_porVeguerias(CAT2006DataSet.Candidaturas, cmd.COD_PARTIDO);
 					break;
 				case "TOTAL-COMARCA":
 					CandidaturasTableAdapter.FillByTotalPartido__Cat_porComarcas(CAT2006DataSet.Candidaturas, cmd.COD_PARTIDO);
@@ -95,6 +96,7 @@ namespace CAT_2006_BetaMDB
 					CandidaturasTableAdapter.FillByTotalPartido_en_Comarca(CAT2006DataSet.Candidaturas, cmd.COD_PARTIDO,cmd.COD_COMARCA);
 					break;
 				case "VEGUERIA":
+					CandidaturasTableAdapter.FillByTotalPartido_en_Vegueria(CAT2006DataSet.Candidaturas, cmd.COD_PARTIDO,cmd.COD_VEGUERIA);
 					break;
 				case "MUN-VEGUERIA":
 					CandidaturasTableAdapter.FillByTotalPartido_en_Vegueria(CAT2006DataSet.Candidaturas, cmd.COD_PARTIDO,cmd.COD_VEGUERIA);

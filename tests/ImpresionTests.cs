@@ -37,11 +37,14 @@ namespace CAT_2006_BetaMDB.Tests
         [InlineData(typeof(PrintMapaEscrutinio), "COMARCA", "", "13", "", false, null, "AMBITOS", 1, "00/0/13/000")]
         [InlineData(typeof(PrintaMapaCandidatos), "PROVINCIA", "08", "", "", false, "002", "Candidaturas", 1, "08/0/00/000")]
         [InlineData(typeof(PrintaMapaCandidatos), "COMARCA", "", "13", "", true, "003", "Candidaturas", 1, "00/0/13/000")]
+        [InlineData(typeof(PrintaMapaCandidatos), "VEGUERIA", "", "", "", true, "003", "Candidaturas", 1, "00/1/00/000", "1")]
+        [InlineData(typeof(PrintaMapaCandidatos), "TOTAL-VEGUERIA", "", "", "", true, "003", "Candidaturas", 1, "00/0/00/000")]
         public void LaVistaPreviaMuestraLasFilasDelAmbito(Type tipo, string nivel, string provincia, string comarca, string municipio,
-            bool interno, string partido, string fuente, int filas, string ambitos)
+            bool interno, string partido, string fuente, int filas, string ambitos, string vegueria = "")
         {
             comandos cmd = new comandos();
             cmd.NIVEL = nivel;
+            cmd.COD_VEGUERIA = vegueria;
             cmd.COD_PROVINCIA = provincia;
             cmd.COD_COMARCA = comarca;
             cmd.COD_MUNICIPIO = municipio;
