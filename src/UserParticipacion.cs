@@ -355,8 +355,14 @@ namespace CAT_2006_BetaMDB
             valor = valor.Replace(",", "");
             // Example: a text of "62,45 %" becomes "6245" once the " %" suffix and the comma are
             // stripped. The comma is removed, not turned into a decimal point, so the value sent
-            // to the map is the percentage times 100 at this formatting.
-            cmd.PartValorMax = Convert.ToInt32(valor);
+            // to the map is the percentage times 100 at this formatting. An empty box, after a
+            // fill with no row, offers no map.
+            int valorMax;
+            if (!int.TryParse(valor, out valorMax))
+            {
+                return;
+            }
+            cmd.PartValorMax = valorMax;
             // The map is not offered at town levels, nor at vegueria levels, which the participation
             // map does not draw. PartValorMax is updated even when the option
             // is refused.
