@@ -55,7 +55,7 @@ namespace CAT_2006_BetaMDB
         /// </summary>
         public string seleccionMapaVal
         {
-            get { return this.seleccionMapaVal;}
+            get { return string.Empty;}
             set
             { seleccion.Invoke(value);}
         }
@@ -99,7 +99,7 @@ namespace CAT_2006_BetaMDB
         /// </summary>
         public string codigoUserMapa
         {
-            get { return this.codigoUserMapa; }
+            get { return string.Empty; }
             set
             { cod.Invoke(value); }
         }
@@ -107,7 +107,7 @@ namespace CAT_2006_BetaMDB
         //Abrir Home
         public bool abrirHomeVal 
         {
-            get{return this.abrirHomeVal;}
+            get{return false;}
             set
             { abrirHome.Invoke(value);}
         
@@ -116,7 +116,7 @@ namespace CAT_2006_BetaMDB
         //Seleccionó partido desde la lista.
         public bool selecPartidoVal 
         {
-            get { return this.selecPartidoVal;}
+            get { return false;}
             set
             { selectPartido.Invoke(value);}
         }
@@ -124,7 +124,7 @@ namespace CAT_2006_BetaMDB
         //Pantalla Principal
         public bool AbrirPrincipal
         {
-            get { return this.AbrirPrincipal; }
+            get { return false; }
             set
             { AbrirPrincial.Invoke(value); }
         }
@@ -132,7 +132,7 @@ namespace CAT_2006_BetaMDB
         //Pantalla Candidatos
         public bool OpenCandidatos
         {
-            get { return this.OpenCandidatos; } 
+            get { return false; } 
             set
             {AbrirCandidatos.Invoke(value);}
         }
@@ -140,7 +140,7 @@ namespace CAT_2006_BetaMDB
         //Abrir Mapas Participacion
         public bool AbriMapaParti
         {
-            get { return this.AbriMapaParti; }
+            get { return false; }
             set
             { AbrirMapaParti.Invoke(value);}
 
@@ -150,7 +150,7 @@ namespace CAT_2006_BetaMDB
         public bool AbrirMapaEscVal
         {
             get
-            { return this.AbrirMapaEscVal;}
+            { return false;}
             set
             { AbrirMapaEsc.Invoke(value);}
 
@@ -159,7 +159,7 @@ namespace CAT_2006_BetaMDB
         //Abrir Pantalla de Participacion
         public bool AbrirParticipacionVal
         {
-            get { return this.AbrirParticipacionVal; }
+            get { return false; }
             set
             {AbrirParticipacion.Invoke(value);}
         }
@@ -167,7 +167,7 @@ namespace CAT_2006_BetaMDB
         //Abrir Pantalla de Escrutinios
         public bool AbrirEscrutinioVal
         {
-            get { return this.AbrirEscrutinioVal; }
+            get { return false; }
             set
             { AbrirEscrutinio.Invoke(value);}
         }
@@ -175,7 +175,7 @@ namespace CAT_2006_BetaMDB
         //Abrir Pantall de candidaturas
         public bool AbrirMapaCandidaturasVal
         {
-            get { return this.AbrirMapaCandidaturasVal; }
+            get { return false; }
             set
             { AbrirMapaCandidaturas.Invoke(value);}
         }
