@@ -568,7 +568,7 @@ namespace CAT_2006_BetaMDB
         /// </summary>
         private void pictureBoxMapa_MouseDoubleClick(object sender, MouseEventArgs e)
         {
-            string codMapa = pintoMapa.busquedaRegionEsc(Convert.ToInt32(e.X), Convert.ToInt32(e.Y), true);
+            string codMapa = pintoMapa.busquedaRegionEsc(e.X, e.Y, true);
             capturaCodigoMapa = codMapa;
 
             BuscoCoordenadas buscoCoordenadas = new BuscoCoordenadas(pintoMapa.tempTable);

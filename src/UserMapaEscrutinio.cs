@@ -624,10 +624,10 @@ namespace CAT_2006_BetaMDB
             {
                 // Row i of pintoMapa.tempTable supplies both the colour and the polygon, so
                 // arrayColor[i] and arrayPoligono[i] always describe the same area.
-                int xx = System.Convert.ToInt32(pintoMapa.tempTable.Rows[i]["R"]);
-                int yy = System.Convert.ToInt32(pintoMapa.tempTable.Rows[i]["G"]);
-                int zz = System.Convert.ToInt32(pintoMapa.tempTable.Rows[i]["B"]);
-                System.Drawing.Color col = Color.FromArgb(xx, yy, zz);
+                int r = System.Convert.ToInt32(pintoMapa.tempTable.Rows[i]["R"]);
+                int g = System.Convert.ToInt32(pintoMapa.tempTable.Rows[i]["G"]);
+                int b = System.Convert.ToInt32(pintoMapa.tempTable.Rows[i]["B"]);
+                System.Drawing.Color col = Color.FromArgb(r, g, b);
 
                 arrayColor.Add(col);
 
@@ -669,10 +669,10 @@ namespace CAT_2006_BetaMDB
                     {
                         listaPartidos.Add(pintoMapa.tempTable.Rows[i]["COD_PARTIDO"]);
 
-                        int xx = System.Convert.ToInt32(pintoMapa.tempTable.Rows[i]["R"]);
-                        int yy = System.Convert.ToInt32(pintoMapa.tempTable.Rows[i]["G"]);
-                        int zz = System.Convert.ToInt32(pintoMapa.tempTable.Rows[i]["B"]);
-                        System.Drawing.Color col = Color.FromArgb(xx, yy, zz);
+                        int r = System.Convert.ToInt32(pintoMapa.tempTable.Rows[i]["R"]);
+                        int g = System.Convert.ToInt32(pintoMapa.tempTable.Rows[i]["G"]);
+                        int b = System.Convert.ToInt32(pintoMapa.tempTable.Rows[i]["B"]);
+                        System.Drawing.Color col = Color.FromArgb(r, g, b);
 
 
                         UserPartidoEsc usPart = new UserPartidoEsc(cmd, false);
@@ -806,10 +806,10 @@ namespace CAT_2006_BetaMDB
 
             // This result is kept only when no polygon is found under the pointer. A hit replaces
             // it with the '#' code string and goes down a level; a miss leaves the level as it is.
-            string hh = pintoMapa.busquedaRegionEsc(
-                System.Convert.ToInt32(e.X), System.Convert.ToInt32(e.Y), true);
+            string codMapa = pintoMapa.busquedaRegionEsc(
+                e.X, e.Y, true);
 
-            capturaCodigoMapa = hh;
+            capturaCodigoMapa = codMapa;
 
             BuscoCoordenadas bus = new BuscoCoordenadas(pintoMapa.tempTable);
             Point co = new Point(e.X, e.Y);

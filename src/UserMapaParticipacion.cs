@@ -898,23 +898,23 @@ namespace CAT_2006_BetaMDB
         /// </summary>
         private Point[] normalizoCoor(string xx, string yy)
         {
-            Point vXX;
+            Point punto;
             char separador = ',';
-            string[] strvalues = xx.Split(separador);
-            string[] stryy = yy.Split(separador);
+            string[] valoresX = xx.Split(separador);
+            string[] valoresY = yy.Split(separador);
 
-            Point[] asintt = new Point[strvalues.Length];
+            Point[] puntos = new Point[valoresX.Length];
             int a = 0;
-            foreach (string s in strvalues)
+            foreach (string s in valoresX)
             {
-                if ((strvalues[a].Length > 0) && (stryy[a].Length > 0))
+                if ((valoresX[a].Length > 0) && (valoresY[a].Length > 0))
                 {
-                    vXX = new Point(Convert.ToInt32(strvalues[a]), Convert.ToInt32(stryy[a]));
-                    asintt[a] = vXX;
+                    punto = new Point(Convert.ToInt32(valoresX[a]), Convert.ToInt32(valoresY[a]));
+                    puntos[a] = punto;
                     a++;
                 }
             }
-            return asintt;
+            return puntos;
         }
 
 
@@ -939,9 +939,9 @@ namespace CAT_2006_BetaMDB
         {
             // The result of busquedaRegionEsc is replaced whenever the hit test below finds a
             // polygon.
-            string wwww = pintoMapa.busquedaRegionEsc(Convert.ToInt32(e.X), Convert.ToInt32(e.Y), true);
+            string codMapa = pintoMapa.busquedaRegionEsc(e.X, e.Y, true);
 
-            capturaCodigoMapa = wwww;
+            capturaCodigoMapa = codMapa;
             BuscoCoordenadas busc = new BuscoCoordenadas(pintoMapa.tempTable);
             Point vd = new Point(e.X, e.Y);
             DataRowView drv2 = busc.BuscoPoligono(vd);
