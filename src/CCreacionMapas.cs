@@ -24,7 +24,7 @@ namespace CAT_2006_BetaMDB
 
         /// <summary>
         /// dt must contain the columns that the searches below read: MinX, MaxX, MinY, MaxY, X, Y,
-        /// Nombre, Codigo, Provincia, Vegueria, Comarca and Municipio.
+        /// Nombre, Provincia, Vegueria, Comarca and Municipio.
         /// </summary>
         public CreacionMapa(DataTable dt)
         {
@@ -216,36 +216,17 @@ namespace CAT_2006_BetaMDB
                 string[] I_YCoord = drv["Y"].ToString().Split(comma);
                 tempNombre = drv["Nombre"].ToString(); ;
                 string nombre = tempNombre;
-                string Codigo = drv["Codigo"].ToString();
                 string provincia = drv["Provincia"].ToString();
                 string vegueria = drv["Vegueria"].ToString();
                 string comarca = drv["Comarca"].ToString();
                 string municipio = drv["Municipio"].ToString();
-                int i = 0, x1 = 10000, y1 = -1;
 
 
                 foreach (string s in I_XCoord)
                 {
+                    int tempY = Convert.ToInt32(y);
 
-                    if (y1 < Convert.ToInt32(I_YCoord[i]))
-                    {
-                        y1 = Convert.ToInt32(I_YCoord[i]);
-                        
-                    }
-                                        
-                    if (x1 > Convert.ToInt32(I_YCoord[i]) && Convert.ToInt32(I_YCoord[i]) != -1 )
-                    {
-                        x1 = Convert.ToInt32(I_YCoord[i]);
-                       
-                    }
-
-                    i++;
-
-                    string rectCoord = x1.ToString() + "," + y1.ToString();
-                    rectCoord = rectCoord + " ";
-                    int tempX = Convert.ToInt32(y);
-
-                    if (PuntoEnPoligono(I_XCoord, I_YCoord, Convert.ToInt32(x), tempX))
+                    if (PuntoEnPoligono(I_XCoord, I_YCoord, Convert.ToInt32(x), tempY))
                     {
                         // Result format is name#provincia#vegueria#comarca#municipio, split by
                         // '#'. An empty field still leaves its separator.
@@ -300,35 +281,31 @@ namespace CAT_2006_BetaMDB
 
                 tempNombre = drv["Nombre"].ToString();; ;
                 string nombre = tempNombre;
-                string Codigo = drv["Codigo"].ToString();
                 string provincia = drv["Provincia"].ToString();
                 string vegueria = drv["Vegueria"].ToString();
                 string comarca = drv["Comarca"].ToString();
                 string municipio = drv["Municipio"].ToString();
-                int i = 0, x1 = 10000, y1 = -1;
+                int i = 0, minY = 10000, maxY = -1;
 
                 foreach (int s in I_XCoorde)
                 {
                     // Only sampled X values exactly equal to the clicked x are considered.
                     if (s == Convert.ToInt32(x)) 
                     {
-                        if (y1 < Convert.ToInt32(I_YCoorde[i]))
+                        if (maxY < Convert.ToInt32(I_YCoorde[i]))
                         {
-                            y1 = Convert.ToInt32(I_YCoorde[i]);
+                            maxY = Convert.ToInt32(I_YCoorde[i]);
                         }
 
-                        if (x1 > Convert.ToInt32(I_YCoorde[i]))
+                        if (minY > Convert.ToInt32(I_YCoorde[i]))
                         {
-                            x1 = Convert.ToInt32(I_YCoorde[i]);
+                            minY = Convert.ToInt32(I_YCoorde[i]);
                         }
 
                         i++;
 
-                        string rectCoord = x1.ToString() + "," + y1.ToString();
-                        rectCoord = rectCoord + " ";
-                        
-                        int tempX = Convert.ToInt32(y);
-                        if (x1 < tempX && y1 > tempX)
+                        int tempY = Convert.ToInt32(y);
+                        if (minY < tempY && maxY > tempY)
                         {
                             return tempNombre = nombre + "#" + provincia + "#" + vegueria + "#" + comarca + "#" + municipio;
                         }
@@ -385,34 +362,17 @@ namespace CAT_2006_BetaMDB
                 string[] I_YCoord = drv["Y"].ToString().Split(comma);
                 tempNombre = drv["Nombre"].ToString(); ;
                 string nombre = tempNombre;
-                string Codigo = drv["Codigo"].ToString();
                 string provincia = drv["Provincia"].ToString();
                 string vegueria = drv["Vegueria"].ToString();
                 string comarca = drv["Comarca"].ToString();
                 string municipio = drv["Municipio"].ToString();
-                int i = 0, x1 = 10000, y1 = -1;
 
 
                 foreach (string s in I_XCoord)
                 {
+                    int tempY = Convert.ToInt32(y);
 
-                    if (y1 < Convert.ToInt32(I_YCoord[i]))
-                    {
-                        y1 = Convert.ToInt32(I_YCoord[i]);
-                    }
-
-                    if (x1 > Convert.ToInt32(I_YCoord[i]) && Convert.ToInt32(I_YCoord[i]) != -1)
-                    {
-                        x1 = Convert.ToInt32(I_YCoord[i]);
-                    }
-
-                    i++;
-
-                    string rectCoord = x1.ToString() + "," + y1.ToString();
-                    rectCoord = rectCoord + " ";
-                    int tempX = Convert.ToInt32(y);
-
-                    if (PuntoEnPoligono(I_XCoord, I_YCoord, Convert.ToInt32(x), tempX))
+                    if (PuntoEnPoligono(I_XCoord, I_YCoord, Convert.ToInt32(x), tempY))
                     {
                         // Unlike busquedaPunto, this leaves the name out, so the result starts
                         // with '#' and the first field after splitting is empty.
