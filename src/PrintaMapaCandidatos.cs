@@ -80,7 +80,7 @@ namespace CAT_2006_BetaMDB
 					CandidaturasTableAdapter.FillByTotalPartido_en_Comunidad(CAT2006DataSet.Candidaturas, cmd.COD_PARTIDO);
 					break;
 				case "TOTAL-VEGUERIA":
-					CandidaturasTableAdapter.FillByTotlaPartido__Cat_porVeguerias(CAT2006DataSet.Candidaturas, cmd.COD_PARTIDO);
+					CandidaturasTableAdapter.FillByTotalPartido__Cat_porVeguerias(CAT2006DataSet.Candidaturas, cmd.COD_PARTIDO);
 					break;
 				case "TOTAL-COMARCA":
 					CandidaturasTableAdapter.FillByTotalPartido__Cat_porComarcas(CAT2006DataSet.Candidaturas, cmd.COD_PARTIDO);

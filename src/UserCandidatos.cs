@@ -148,7 +148,7 @@ namespace CAT_2006_BetaMDB
                     this.cAT2006DataSet.Candidaturas1.Load(comarcas.CreateDataReader());
                     break;
                 case "TOTAL-VEGUERIA":
-                    this.candidaturasTableAdapter.FillByTotlaPartido__Cat_porVeguerias(this.cAT2006DataSet.Candidaturas, cmd.COD_PARTIDO);
+                    this.candidaturasTableAdapter.FillByTotalPartido__Cat_porVeguerias(this.cAT2006DataSet.Candidaturas, cmd.COD_PARTIDO);
                     CAT2006DataSet.CandidaturasDataTable veguerias = new CAT2006DataSet.CandidaturasDataTable();
                     this.candidaturasTableAdapter.FillBy_ListaVeguerias_TOTAL_CAT(veguerias, cmd.COD_PARTIDO);
                     this.cAT2006DataSet.Candidaturas1.Clear();

@@ -231,7 +231,7 @@ namespace CAT_2006_BetaMDB
                     labelNavegacion.Text = cmd.NIVEL;
                     break;
                 case "TOTAL-VEGUERIA":
-                    this.candidaturasTableAdapter.FillByTotlaPartido__Cat_porVeguerias(this.cAT2006DataSet.Candidaturas, cmd.COD_PARTIDO);
+                    this.candidaturasTableAdapter.FillByTotalPartido__Cat_porVeguerias(this.cAT2006DataSet.Candidaturas, cmd.COD_PARTIDO);
                     this.dATOSTableAdapter.FillBy_MapaPartidoTotalCatalunyaVeg(this.cAT2006DataSet.DATOS, cmd.COD_PARTIDO);
                     tempDatos = cAT2006DataSet.DATOS.DefaultView.ToTable();
                     creoColores();

@@ -1592,7 +1592,7 @@ namespace CAT_2006_BetaMDB.CAT2006DataSetTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-        public virtual int FillByTotlaPartido__Cat_porVeguerias(CAT2006DataSet.CandidaturasDataTable dataTable, string __CP_) {
+        public virtual int FillByTotalPartido__Cat_porVeguerias(CAT2006DataSet.CandidaturasDataTable dataTable, string __CP_) {
             this.Adapter.SelectCommand = this.CommandCollection[24];
             if ((__CP_ == null)) {
                 throw new global::System.ArgumentNullException("__CP_");
@@ -1610,7 +1610,7 @@ namespace CAT_2006_BetaMDB.CAT2006DataSetTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, false)]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-        public virtual CAT2006DataSet.CandidaturasDataTable GetDataByTotlaPartido__Cat_porVeguerias(string __CP_) {
+        public virtual CAT2006DataSet.CandidaturasDataTable GetDataByTotalPartido__Cat_porVeguerias(string __CP_) {
             this.Adapter.SelectCommand = this.CommandCollection[24];
             if ((__CP_ == null)) {
                 throw new global::System.ArgumentNullException("__CP_");
