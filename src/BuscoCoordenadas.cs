@@ -32,8 +32,7 @@ namespace CAT_2006_BetaMDB
             DataRowView encontrado = null;
             foreach (DataRowView drv in dv)
             {
-                Point[] vertices = LeoVertices(drv["X"].ToString(), drv["Y"].ToString());
-                if (DentroPoligono(vertices, punto))
+                if (Contiene(drv, punto))
                 {
                     encontrado = drv;
                 }
@@ -42,9 +41,17 @@ namespace CAT_2006_BetaMDB
         }
 
         /// <summary>
+        /// Dice si el poligono de la fila (columnas X e Y) contiene el punto.
+        /// </summary>
+        internal static bool Contiene(DataRowView drv, Point punto)
+        {
+            return DentroPoligono(LeoVertices(drv["X"].ToString(), drv["Y"].ToString()), punto);
+        }
+
+        /// <summary>
         /// Convierte las listas "x1,x2,..." e "y1,y2,..." en los vertices del poligono.
         /// </summary>
-        private Point[] LeoVertices(string xx, string yy)
+        private static Point[] LeoVertices(string xx, string yy)
         {
             char coma = ',';
             string[] arrayX = xx.Split(coma);
@@ -62,7 +69,7 @@ namespace CAT_2006_BetaMDB
         /// <summary>
         /// Punto en poligono por cruce de rayo (par-impar, como el FillMode.Alternate del mapa).
         /// </summary>
-        private bool DentroPoligono(Point[] vertices, Point p)
+        private static bool DentroPoligono(Point[] vertices, Point p)
         {
             bool dentro = false;
             int n = vertices.Length;

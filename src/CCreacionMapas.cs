@@ -207,13 +207,6 @@ namespace CAT_2006_BetaMDB
 
             foreach (DataRowView drv in dv)
             {
-
-                
-                char comma = ',';
-                // X and Y hold comma-separated integer lists. Y needs at least as many entries as
-                // X, or indexing I_YCoord throws.
-                string[] I_XCoord = drv["X"].ToString().Split(comma);
-                string[] I_YCoord = drv["Y"].ToString().Split(comma);
                 tempNombre = drv["Nombre"].ToString(); ;
                 string nombre = tempNombre;
                 string provincia = drv["Provincia"].ToString();
@@ -221,43 +214,15 @@ namespace CAT_2006_BetaMDB
                 string comarca = drv["Comarca"].ToString();
                 string municipio = drv["Municipio"].ToString();
 
-
-                foreach (string s in I_XCoord)
+                if (BuscoCoordenadas.Contiene(drv, new Point(Convert.ToInt32(x), Convert.ToInt32(y))))
                 {
-                    int tempY = Convert.ToInt32(y);
-
-                    if (PuntoEnPoligono(I_XCoord, I_YCoord, Convert.ToInt32(x), tempY))
-                    {
-                        // Result format is name#provincia#vegueria#comarca#municipio, split by
-                        // '#'. An empty field still leaves its separator.
-                        return nombre + "#" + provincia + "#" + vegueria + "#" + comarca + "#" + municipio;
-                    }
-                                       
+                    // Result format is name#provincia#vegueria#comarca#municipio, split by
+                    // '#'. An empty field still leaves its separator.
+                    return nombre + "#" + provincia + "#" + vegueria + "#" + comarca + "#" + municipio;
                 }
-                
             }
 
             return tempNombre;
-        }
-
-        // Even-odd test; a -1 in X or Y separates rings, and each ring is closed.
-        private static bool PuntoEnPoligono(string[] xs, string[] ys, int px, int py)
-        {
-            bool dentro = false;
-            int inicio = 0;
-            for (int k = 0; k <= xs.Length; k++)
-            {
-                if (k < xs.Length && Convert.ToInt32(xs[k]) != -1 && Convert.ToInt32(ys[k]) != -1) continue;
-                for (int a = inicio, b = k - 1; a < k; b = a++)
-                {
-                    int xa = Convert.ToInt32(xs[a]), ya = Convert.ToInt32(ys[a]);
-                    int xb = Convert.ToInt32(xs[b]), yb = Convert.ToInt32(ys[b]);
-                    if ((ya > py) != (yb > py) && px < (double)(xb - xa) * (py - ya) / (yb - ya) + xa)
-                        dentro = !dentro;
-                }
-                inicio = k + 1;
-            }
-            return dentro;
         }
 
         /// <summary>
@@ -357,9 +322,6 @@ namespace CAT_2006_BetaMDB
 
             foreach (DataRowView drv in dv)
             {
-                char comma = ',';
-                string[] I_XCoord = drv["X"].ToString().Split(comma);
-                string[] I_YCoord = drv["Y"].ToString().Split(comma);
                 tempNombre = drv["Nombre"].ToString(); ;
                 string nombre = tempNombre;
                 string provincia = drv["Provincia"].ToString();
@@ -367,20 +329,12 @@ namespace CAT_2006_BetaMDB
                 string comarca = drv["Comarca"].ToString();
                 string municipio = drv["Municipio"].ToString();
 
-
-                foreach (string s in I_XCoord)
+                if (BuscoCoordenadas.Contiene(drv, new Point(Convert.ToInt32(x), Convert.ToInt32(y))))
                 {
-                    int tempY = Convert.ToInt32(y);
-
-                    if (PuntoEnPoligono(I_XCoord, I_YCoord, Convert.ToInt32(x), tempY))
-                    {
-                        // Unlike busquedaPunto, this leaves the name out, so the result starts
-                        // with '#' and the first field after splitting is empty.
-                        tempNombre = "#" + provincia + "#" + vegueria + "#" + comarca + "#" + municipio;
-                    }
-
+                    // Unlike busquedaPunto, this leaves the name out, so the result starts
+                    // with '#' and the first field after splitting is empty.
+                    tempNombre = "#" + provincia + "#" + vegueria + "#" + comarca + "#" + municipio;
                 }
-
             }
 
             return tempNombre;
