@@ -249,9 +249,13 @@ namespace CAT_2006_BetaMDB
 				#endregion Gráfico barra
 				#region Asigna logo
 				// The logo is read from a "logos" folder beside the executable, named by the party
-				// code plus ".png".
-				Bitmap aux = new Bitmap(System.IO.Path.Combine(Application.StartupPath, "logos", COD_PARTIDO + ".png"));
-				pictureBoxLogo.Image=aux;
+				// code plus ".png". A party without a logo file keeps its bars and shows no logo.
+				string logo = System.IO.Path.Combine(Application.StartupPath, "logos", COD_PARTIDO + ".png");
+				if(System.IO.File.Exists(logo))
+				{
+					Bitmap aux = new Bitmap(logo);
+					pictureBoxLogo.Image=aux;
+				}
 
 				#endregion Asigna logo
 

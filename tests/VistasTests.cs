@@ -160,7 +160,8 @@ namespace CAT_2006_BetaMDB.Tests
         /// <summary>
         /// El gráfico de barras que abre la vista de escrutinio tiene una barra por partido del
         /// ámbito de la vista (un municipio: su código va antes que el de la provincia), con su
-        /// porcentaje y pintada en el color del partido.
+        /// porcentaje y pintada en el color del partido; sin logos en la carpeta del programa la
+        /// barra se dibuja igual.
         /// </summary>
         [Fact]
         public void LasBarrasSonLasDeLosPartidosDelAmbitoEnSuColor()
@@ -181,7 +182,8 @@ namespace CAT_2006_BetaMDB.Tests
                         string partido = Ui.Campo<string>(barra, "COD_PARTIDO");
                         Color color = Ui.Campo<Panel>(barra, "panelBarra").BackColor;
                         barras.Add(partido + " " + Ui.Campo<Label>(barra, "labelValor").Text + " "
-                            + (color.ToArgb() == Ui.Colores[partido].ToArgb() ? "color" : color.ToString()));
+                            + (color.ToArgb() == Ui.Colores[partido].ToArgb() ? "color" : color.ToString())
+                            + (Ui.Campo<Panel>(barra, "panelBarra").Width > 0 ? "" : " sin barra"));
                     }
                     pop.DialogResult = DialogResult.Cancel;
                 }))
