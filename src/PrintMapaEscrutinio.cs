@@ -249,20 +249,20 @@ namespace CAT_2006_BetaMDB
 
         /// <summary>
         /// Keeps exactly two decimals after the comma without rounding, for example 12.3456 gives
-        /// "12,34%". It relies on a culture that writes a comma; with no comma or fewer than two
-        /// decimals, as with 5 or 12.3, it falls into the catch and returns "0%".
+        /// "12,34%". Missing decimals are filled with zeros, so 5 gives "5,00%" and 12.3 gives
+        /// "12,30%", in any culture.
         /// </summary>
         public String decimalAPorcentaje(Double valor)
         {
             try
             {
                 Char coma = ',';
-                string numeroConCero = valor.ToString();
+                string numeroConCero = valor.ToString(System.Globalization.CultureInfo.InvariantCulture).Replace('.', coma);
                 String numeroCal = numeroConCero;
                 string[] anadirCero = numeroCal.Split(coma);
 
                 numeroConCero = anadirCero[0] + ",";
-                numeroConCero = numeroConCero + (anadirCero[1]).Substring(0, 2) + "%";
+                numeroConCero = numeroConCero + (anadirCero.Length > 1 ? anadirCero[1] : "").PadRight(2, '0').Substring(0, 2) + "%";
 
                 return numeroConCero;
             }
