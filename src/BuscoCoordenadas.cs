@@ -49,7 +49,8 @@ namespace CAT_2006_BetaMDB
         }
 
         /// <summary>
-        /// Convierte las listas "x1,x2,..." e "y1,y2,..." en los vertices del poligono.
+        /// Convierte las listas "x1,x2,..." e "y1,y2,..." en los vertices del poligono. Un par con
+        /// una entrada vacia, como la que deja una coma final, se salta, igual que al dibujar.
         /// </summary>
         private static Point[] LeoVertices(string xx, string yy)
         {
@@ -59,10 +60,15 @@ namespace CAT_2006_BetaMDB
             int n = Math.Min(arrayX.Length, arrayY.Length);
 
             Point[] vertices = new Point[n];
+            int leidos = 0;
             for (int i = 0; i < n; i++)
             {
-                vertices[i] = new Point(Convert.ToInt32(arrayX[i]), Convert.ToInt32(arrayY[i]));
+                if (arrayX[i].Length > 0 && arrayY[i].Length > 0)
+                {
+                    vertices[leidos++] = new Point(Convert.ToInt32(arrayX[i]), Convert.ToInt32(arrayY[i]));
+                }
             }
+            Array.Resize(ref vertices, leidos);
             return vertices;
         }
 

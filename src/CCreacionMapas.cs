@@ -153,7 +153,8 @@ namespace CAT_2006_BetaMDB
         /// </summary>
         public string busquedaRegion(int x, int y, bool tt)
         {
-            // Returns the empty string when no bounding box contains the point.
+            // Returns the empty string when no bounding box, or no polygon within one, contains
+            // the point.
             string s = string.Empty;
             string xx = x.ToString();
             string yy = y.ToString();
@@ -222,7 +223,8 @@ namespace CAT_2006_BetaMDB
                 }
             }
 
-            return tempNombre;
+            // No polygon under the point.
+            return string.Empty;
         }
 
         /// <summary>
@@ -333,11 +335,12 @@ namespace CAT_2006_BetaMDB
                 {
                     // Unlike busquedaPunto, this leaves the name out, so the result starts
                     // with '#' and the first field after splitting is empty.
-                    tempNombre = "#" + provincia + "#" + vegueria + "#" + comarca + "#" + municipio;
+                    return "#" + provincia + "#" + vegueria + "#" + comarca + "#" + municipio;
                 }
             }
 
-            return tempNombre;
+            // No polygon under the point.
+            return string.Empty;
         }
   
     }

@@ -532,9 +532,8 @@ namespace CAT_2006_BetaMDB
         }
 
         /// <summary>
-        /// X and Y hold comma-separated lists that are paired by position. The array is sized to
-        /// the number of X items. ind moves on only when both items of a pair are non-empty, so a
-        /// slot that is never filled stays at Point(0,0).
+        /// X and Y hold comma-separated lists that are paired by position. A pair with an empty
+        /// item is skipped, and the array holds only the vertices read.
         /// </summary>
         private Point[] normalizoCoor(string xx, string yy)
         {
@@ -548,16 +547,18 @@ namespace CAT_2006_BetaMDB
             Point[] map = new Point[x.Length];
 
             int ind = 0;
+            int n = 0;
 
             foreach (string s in x)
             {
                 if (x[ind].Length >= 1 && y[ind].Length >= 1)
                 {
                     temP = new Point(Convert.ToInt32(x[ind]), Convert.ToInt32(y[ind]));
-                    map[ind] = temP;
-                    ind++;
+                    map[n++] = temP;
                 }
+                ind++;
             }
+            Array.Resize(ref map, n);
             return map;
         }
 

@@ -646,8 +646,10 @@ namespace CAT_2006_BetaMDB
         private void creoPanelesLogo()
         {
             // Old party panels are removed and listaPartidos is reset before the loop. Without
-            // this, a previous level's parties would suppress or duplicate entries.
+            // this, a previous level's parties would suppress or duplicate entries. The level-name
+            // label lives in the same panel, so it is put back after the clear.
             panelPartidos.Controls.Clear();
+            panelPartidos.Controls.Add(labelNavegacion);
             string camino = System.IO.Path.Combine(Application.StartupPath, "logos");
 
             int count = this.tempDatos.Rows.Count;
@@ -701,6 +703,7 @@ namespace CAT_2006_BetaMDB
         private void limpioPanelAntiguos()
         {
             panelPartidos.Controls.Clear();
+            panelPartidos.Controls.Add(labelNavegacion);
         }
 
         /// <summary>
@@ -722,7 +725,7 @@ namespace CAT_2006_BetaMDB
 
         /// <summary>
         /// X and Y are comma-separated lists paired by position. "10,20,30" with "5,6,7" gives the
-        /// vertices (10,5), (20,6) and (30,7). The array length follows the number of X entries.
+        /// vertices (10,5), (20,6) and (30,7). The array holds only the pairs with both entries.
         /// </summary>
         private Point[] normalizoCoor(string xx, string yy)
         {
@@ -740,16 +743,18 @@ namespace CAT_2006_BetaMDB
             Point[] arrayPoligono = new Point[arrayX.Length];
 
             int j = 0;
+            int n = 0;
             foreach (string delim in arrayX)
             {
                 // Empty entries, such as one left by a trailing comma, are not turned into points.
                 if (arrayX[j].Length > 0 && arrayY[j].Length > 0)
                 {
                     point = new Point(System.Convert.ToInt32(arrayX[j]), System.Convert.ToInt32(arrayY[j]));
-                    arrayPoligono[j] = point;
-                    j++;
+                    arrayPoligono[n++] = point;
                 }
+                j++;
             }
+            Array.Resize(ref arrayPoligono, n);
             return arrayPoligono;
         }
 
@@ -779,8 +784,8 @@ namespace CAT_2006_BetaMDB
                 {
                     point = new Point(System.Convert.ToInt32(arrayX[j]), System.Convert.ToInt32(arrayY[j]));
                     arrayPoligono.Add(point);
-                    j++;
                 }
+                j++;
             }
             return arrayPoligono;
         }

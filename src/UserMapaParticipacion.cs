@@ -905,15 +905,17 @@ namespace CAT_2006_BetaMDB
 
             Point[] puntos = new Point[valoresX.Length];
             int a = 0;
+            int n = 0;
             foreach (string s in valoresX)
             {
                 if ((valoresX[a].Length > 0) && (valoresY[a].Length > 0))
                 {
                     punto = new Point(Convert.ToInt32(valoresX[a]), Convert.ToInt32(valoresY[a]));
-                    puntos[a] = punto;
-                    a++;
+                    puntos[n++] = punto;
                 }
+                a++;
             }
+            Array.Resize(ref puntos, n);
             return puntos;
         }
 

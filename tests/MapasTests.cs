@@ -57,7 +57,9 @@ namespace CAT_2006_BetaMDB.Tests
         /// <summary>
         /// BuscoPoligono, sobre la tabla de polígonos de un mapa, da la fila del ámbito bajo un punto
         /// de su polígono, y ninguna para un punto fuera de todos (también uno que cae en los
-        /// rectángulos de Barcelona y Girona pero en ninguno de los dos polígonos).
+        /// rectángulos de Barcelona y Girona pero en ninguno de los dos polígonos). La búsqueda de
+        /// escrutinio da los códigos del ámbito aunque otra fila posterior tenga el punto en su
+        /// rectángulo, y nada fuera de los polígonos.
         /// </summary>
         [Fact]
         public void BuscoPoligonoDaElAmbitoBajoElPunto()
@@ -70,7 +72,31 @@ namespace CAT_2006_BetaMDB.Tests
                 Assert.Equal("08", busco.BuscoPoligono(new Point(250, 200))["Codigo"]);
                 Assert.Null(busco.BuscoPoligono(new Point(410, 40)));
                 Assert.Null(busco.BuscoPoligono(new Point(500, 500)));
+
+                CreacionMapa mapa = Ui.Campo<CreacionMapa>(form.Controls[0], "pintoMapa");
+                Assert.Equal("#08#0#00#000", mapa.busquedaRegionEsc(293, 60, true));
+                Assert.Equal("", mapa.busquedaRegionEsc(410, 40, true));
             }
+        }
+
+        /// <summary>
+        /// Las coordenadas de un polígono con una entrada vacía (una coma final o doble) dan solo
+        /// los vértices leídos, sin puntos de más en el origen.
+        /// </summary>
+        [Theory]
+        [InlineData(typeof(UserMapaParticipacion))]
+        [InlineData(typeof(UserMapaEscrutinio))]
+        [InlineData(typeof(UserMapaCandidaturas))]
+        public void LasEntradasVaciasNoSonVertices(Type mapa)
+        {
+            object vista = Activator.CreateInstance(mapa, new comandos());
+            MethodInfo normalizo = mapa.GetMethod("normalizoCoor", BindingFlags.Instance | BindingFlags.NonPublic);
+
+            Assert.Equal(new[] { new Point(10, 5), new Point(20, 6), new Point(30, 7) },
+                (Point[])normalizo.Invoke(vista, new object[] { "10,20,30,", "5,6,7," }));
+            Assert.Equal(new[] { new Point(10, 5), new Point(30, 7) },
+                (Point[])normalizo.Invoke(vista, new object[] { "10,,30", "5,,7" }));
+            ((Control)vista).Dispose();
         }
 
         /// <summary>
@@ -87,6 +113,7 @@ namespace CAT_2006_BetaMDB.Tests
             comandos cmd = Comandos("COMUNIDAD", "", "", false, "");
             bool reabierto = false;
             cmd.AbrirMapaParti += abrir => reabierto = abrir;
+            cmd.esconderLabel = true;
 
             using (new Ui.LogosEnCarpetaDelPrograma())
             using (Form form = Ui.Alojar((Control)Activator.CreateInstance(mapa, cmd)))
@@ -108,6 +135,9 @@ namespace CAT_2006_BetaMDB.Tests
                 {
                     DataTable poligonos = Ui.Campo<CreacionMapa>(control, "pintoMapa").tempTable;
                     Assert.Equal(new[] { "066", "079" }, Filas.Ordenados(Filas.De(poligonos, "Codigo")));
+                    Label nivel = Ui.Buscar<Label>(control, "labelNavegacion");
+                    Assert.True(nivel.Visible);
+                    Assert.Equal("PROVINCIA", nivel.Text);
                 }
             }
         }
